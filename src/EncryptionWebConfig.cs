@@ -17,7 +17,7 @@ namespace com.project.module.plugin
         public string Encrypt(String str)
         {
             int demChanLe;
-            Boolean ChanLe = (str.Length % 2 == 0) ? false : true;
+            Boolean ChanLe = str.Length % 2 != 0;
             // First half gets the extra character on odd lengths: length 5 gives 3 and 2, length 4
             // gives 2 and 2.
             if (!ChanLe) demChanLe = str.Length / 2; else demChanLe = (str.Length / 2) + 1;
