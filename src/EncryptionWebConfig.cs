@@ -57,22 +57,22 @@ namespace com.project.module.plugin
         public string Decrypt(String str)
         {
             
-            List<String> Tg = new List<String>();
-            List<String> Ta = new List<String>();
+            List<String> st1 = new List<String>();
+            List<String> st2 = new List<String>();
             // Even positions hold the first half and odd positions the second, matching the
             // interleave order in Encrypt.
             for (int i = 0; i < str.Length; i++)
             {
-                if (i % 2 == 0) Tg.Add(str[i].ToString());
-                else Ta.Add(str[i].ToString());
+                if (i % 2 == 0) st1.Add(str[i].ToString());
+                else st2.Add(str[i].ToString());
             }
             // An empty input yields an empty string.
             string StrB="";
-            foreach (String Item in Tg)
+            foreach (String Item in st1)
             {
                 StrB += Item;
             }
-            foreach (String Item in Ta)
+            foreach (String Item in st2)
             {
                 StrB += Item;
             }
